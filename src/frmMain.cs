@@ -82,7 +82,7 @@ namespace S2U2Customizer
                     FolderBrowserDialog folderdlg = new FolderBrowserDialog();
                     if (folderdlg.ShowDialog() == DialogResult.OK)
                     {
-                        registryKeys.SetValue("S2U2Path", folderdlg.FolderPath);
+                        registryKeys.SetValue("S2U2Path", folderdlg.SelectedPath);
                         // The recursive call re-checks the chosen folder, so the prompt repeats
                         // until an existing folder is picked or the dialog is cancelled.
                         GetCheckS2U2Path();

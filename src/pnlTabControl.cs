@@ -660,7 +660,7 @@ namespace S2U2Customizer
         {
             FolderBrowserDialog dlg = new FolderBrowserDialog();
 
-            if (dlg.ShowDialog() == DialogResult.OK)txtWallpaper.Text = dlg.FolderPath;
+            if (dlg.ShowDialog() == DialogResult.OK)txtWallpaper.Text = dlg.SelectedPath;
 
             dlg.Dispose();
         }
@@ -669,7 +669,7 @@ namespace S2U2Customizer
         {
             FolderBrowserDialog dlg = new FolderBrowserDialog();
 
-            if (dlg.ShowDialog() == DialogResult.OK) txtWallpaperL.Text = dlg.FolderPath;
+            if (dlg.ShowDialog() == DialogResult.OK) txtWallpaperL.Text = dlg.SelectedPath;
 
             dlg.Dispose();
         }
