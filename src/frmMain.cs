@@ -68,12 +68,12 @@ namespace S2U2Customizer
         /// </summary>
         private void GetCheckS2U2Path()
         {
-            RegistryKey registryKeys = Registry.CurrentUser.CreateSubKey("\\Software\\Jalmetix\\S2U2C");
+            RegistryKey registryKeys = Registry.CurrentUser.CreateSubKey("Software\\Jalmetix\\S2U2C");
             S2U2Path = (string)registryKeys.GetValue("S2U2Path");
 
             if (!Directory.Exists(S2U2Path) || string.IsNullOrEmpty(S2U2Path))
             {
-                RegistryKey rk = Registry.LocalMachine.OpenSubKey(@"\System\Explorer\Shell Folders");
+                RegistryKey rk = Registry.LocalMachine.OpenSubKey(@"System\Explorer\Shell Folders");
                 S2U2Path = (string)rk.GetValue("Program Files") + "\\S2U2";
 
                 if (!Directory.Exists(S2U2Path))
@@ -101,9 +101,9 @@ namespace S2U2Customizer
 
         private void GetApplicationPath()
         {
-            // CodeBase is the executable's own path; its directory holds the bundled gfx category
-            // folders.
-            AppPath = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase);
+            // Location is the executable's own file path; its directory holds the bundled gfx
+            // category folders.
+            AppPath = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
         }
 
         private void stopS2U2()
@@ -194,7 +194,7 @@ namespace S2U2Customizer
         /// </summary>
         private void LoadImage(int ImageIndex)
         {
-            Bitmap objbitmap = new Bitmap(ArrImages[ImageIndex]);
+            Bitmap objbitmap = new Bitmap(Path.GetFullPath(ArrImages[ImageIndex]));
             pictureBox1.Image = objbitmap;
 
             if ((objbitmap.Height > pictureBox1.Height) || (objbitmap.Width > pictureBox1.Width))

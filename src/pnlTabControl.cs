@@ -145,7 +145,7 @@ namespace S2U2Customizer
             cmbHPcloseS2P.SelectedIndex = GetRegistryNumericData("HPcloseS2P");
 
             txtWallpaper.Text = GetRegistryStringValue("Wallpaper"); 
-            txtWallpaperL.Text = GetRegistryStringValue("wallpaperL");
+            txtWallpaperL.Text = GetRegistryStringValue("WallpaperL");
             numChangeWall.Value = (decimal)GetRegistryNumericData("WallpaperChangeTime");
             numGIFSpeed.Value = (decimal)GetRegistryNumericData("GIFSpeed");
             GetRegistryByteData(chkGIFEndless, "GIFEndless");
@@ -282,6 +282,7 @@ namespace S2U2Customizer
         {
             FileIO langfil = new FileIO(S2U2Path, AppPath, SubDir);
             langfile = langfil.ReadFileData();
+            if (langfile == null) return;
             txtSlideUnlock.Text = checkLangfile("s_S2UText");
             txtSlideAnswer.Text = checkLangfile("s_S2AText");
             txtAnswer.Text = checkLangfile("s_S2EAnswer");
