@@ -8,7 +8,7 @@ namespace S2U2C.Tests
 {
     public class ThemesTests
     {
-        readonly string s2u2 = NewFolder();
+        readonly string s2u2 = Install();
         readonly string app = NewFolder();
         readonly pnlTabControl panel;
 
