@@ -14,7 +14,7 @@ namespace S2U2C.Tests
         [Fact]
         public void ReadFileDataSplitsLinesIntoKeysAndValues()
         {
-            File.WriteAllText(s2u2 + "/lang.ini", "s_S2UText=Slide=Unlock\r\nno pair here\r\ns_S2UText=second\r\ns_S2EEnd=Ignore\n");
+            File.WriteAllText(s2u2 + "/lang.ini", "s_S2UText=Slide=Unlock\r\nno pair here\r\ns_S2UText=second\r\ns_S2EEnd=Ignore\r\n");
 
             Dictionary<string, string> lang = new FileIO(s2u2, null, null).ReadFileData();
 
