@@ -80,11 +80,5 @@ namespace S2U2C.Tests
         {
             Call(form, "menuItem_Click", Field<MenuItem>(form, item), EventArgs.Empty);
         }
-
-        public static void Write(string path, string text)
-        {
-            Directory.CreateDirectory(Path.GetDirectoryName(path));
-            File.WriteAllText(path, text);
-        }
     }
 }

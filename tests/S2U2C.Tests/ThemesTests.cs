@@ -14,8 +14,8 @@ namespace S2U2C.Tests
 
         public ThemesTests()
         {
-            Write(s2u2 + "/gfx/Arrows.png", "arrows");
-            Write(s2u2 + "/gfx/Clock/0.png", "zero");
+            File.WriteAllText(s2u2 + "/gfx/Arrows.png", "arrows");
+            File.WriteAllText(s2u2 + "/gfx/Clock/0.png", "zero");
             panel = new pnlTabControl(s2u2, app, null);
         }
 
