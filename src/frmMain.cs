@@ -164,9 +164,9 @@ namespace S2U2Customizer
             if (Flag)
             {
                 ArrImages = Directory.GetFiles(DirName, "*.png");
+                lstDetails.Items.Clear();
                 if (ArrImages.Length > 0)
                 {
-                    lstDetails.Items.Clear();
                          foreach (string strFile in ArrImages)
                          {
                             string strToList = Path.GetFileNameWithoutExtension(strFile);
@@ -263,7 +263,7 @@ namespace S2U2Customizer
             {
                 objTabControl.applyTabControl();
             }
-            else
+            else if (lstDetails.SelectedIndex >= 0)
             {
                 Cursor cr = Cursor.Current;
                 Cursor.Current = Cursors.WaitCursor;

@@ -87,22 +87,22 @@ namespace S2U2Customizer
             // The saved format carries padding spaces from setOffset. An exact match therefore
             // fails whenever an offset was saved, and the trimmed raw text is shown instead.
             int result = getCmbIndex(cmbTimeFormat, "TimeFormat");
-            if (result == -1) cmbTimeFormat.Text = ((string)Key.GetValue("TimeFormat")).Trim();
+            if (result == -1) cmbTimeFormat.Text = ((string)Key.GetValue("TimeFormat", "")).Trim();
             else cmbTimeFormat.SelectedIndex = result;
 
             result = getCmbIndex(cmbDateFormat, "DateFormat");
-            if (result == -1) cmbDateFormat.Text = ((string)Key.GetValue("DateFormat")).Trim();
+            if (result == -1) cmbDateFormat.Text = ((string)Key.GetValue("DateFormat", "")).Trim();
             else cmbDateFormat.SelectedIndex = result;
 
             RegistryKey key = Registry.CurrentUser.CreateSubKey(@"Software\Jalmetix\S2U2C");
             // A leading space means the padding was put in front of the format, which corresponds
             // to "Right" (index 1) in the offset combo. Trailing padding corresponds to "Left".
-            if (((string)Key.GetValue("DateFormat")).StartsWith(" "))
+            if (((string)Key.GetValue("DateFormat", "")).StartsWith(" "))
                 isDOPositive = true;
             else
                 isDOPositive = false;
 
-            if (((string)Key.GetValue("TimeFormat")).StartsWith(" "))
+            if (((string)Key.GetValue("TimeFormat", "")).StartsWith(" "))
                 isTOPositive = true;
             else
                 isTOPositive = false;
@@ -254,7 +254,7 @@ namespace S2U2Customizer
             {
                 arrException[i] = ("ExceptionEXE" + i);
                 string value = GetRegistryStringValue(arrException[i]);
-                arrExceptionVal[i] = value;
+                arrExceptionVal[i] = value ?? string.Empty;
                 cmbException.Items.Add(arrException[i]+"-"+arrExceptionVal[i]);
             }
             cmbException.SelectedIndex = 0;
@@ -610,17 +610,20 @@ namespace S2U2Customizer
         /// Stores the offset as one byte and encodes it in the format string as Abs(offset)+1
         /// spaces. Index 1 (Right) puts the spaces in front and the other index puts them after.
         /// For example, offset 2 with Right turns "H':'mm" into "   H':'mm", with 3 spaces.
+        /// A checked Hide box, or an empty format, keeps what SetRegistryStringValue wrote.
         /// </summary>
         private void setOffset(RegistryKey myKey, string mykeyName)
         {
             String tmpString = "";
             Int32 myValue = 0;
             ComboBox myCmb = null;
+            CheckBox myChk = null;
             String sign = "";
             if (mykeyName == "DateOffset")
             {
                 sign = "DateFormat";
                 myCmb = cmbDateOffset;
+                myChk = chkHideDate;
                 tmpString = cmbDateFormat.Text;
                 myValue = (int)numDateOffset.Value;
             }
@@ -628,6 +631,7 @@ namespace S2U2Customizer
             {
                 sign = "TimeFormat";
                 myCmb = cmbTimeOffset;
+                myChk = chkHideTime;
                 tmpString = cmbTimeFormat.Text;
                 myValue = (int)numTimeOffset.Value;
             }
@@ -640,6 +644,7 @@ namespace S2U2Customizer
             for (int i = 0; i <= Math.Abs(myValue); i++)
                 offsetSpace += " ";
 
+            if (myChk.Checked || tmpString == "") return;
             if (myCmb.SelectedIndex == 1)
                 Key.SetValue(sign, offsetSpace + tmpString);
             else

@@ -58,6 +58,25 @@ namespace S2U2C.Tests
         }
 
         [Fact]
+        public void ACategoryWithNoPngsEmptiesTheListAndApplyCopiesNothing()
+        {
+            frmMain form = Start();
+            string app = NewFolder();
+            Directory.CreateDirectory(app + "/gfx/Notice");
+            Directory.CreateDirectory(app + "/gfx/Arrows");
+            new Bitmap(20, 10).Save(app + "/gfx/Notice/Small.png", ImageFormat.Png);
+            SetField(form, "AppPath", app);
+
+            ChooseMenu(form, "itmNotice");
+            ChooseMenu(form, "itmArrows");
+            Click(form, "itmApply_Click");
+
+            Assert.Empty(Field<ListBox>(form, "lstDetails").Items);
+            Assert.False(File.Exists(s2u2 + "/gfx/Arrows.png"));
+            form.Dispose();
+        }
+
+        [Fact]
         public void ApplyCopiesTheChosenGraphicIntoTheLockScreensGfx()
         {
             frmMain form = Start();

@@ -54,6 +54,39 @@ namespace S2U2C.Tests
         }
 
         [Fact]
+        public void AHiddenDateIsSavedEmptyAndLoadsHidden()
+        {
+            Click(form, "itmMore_Click");
+            Field<CheckBox>(panel, "chkHideDate").Checked = true;
+
+            Click(form, "itmApply_Click");
+
+            Assert.Equal("", pnlTabControl.Key.GetValue("DateFormat"));
+            Assert.Equal("H':'mm ", pnlTabControl.Key.GetValue("TimeFormat"));
+            Click(form, "itmMore_Click");
+            Assert.True(Field<CheckBox>(panel, "chkHideDate").Checked);
+            Assert.False(Field<CheckBox>(panel, "chkHideTime").Checked);
+            form.Dispose();
+        }
+
+        [Fact]
+        public void FormatsAndExceptionSlotsAbsentOnAFreshSetupLoadAndSaveEmpty()
+        {
+            pnlTabControl.Key.DeleteValue("DateFormat");
+            pnlTabControl.Key.DeleteValue("TimeFormat");
+            pnlTabControl.Key.DeleteValue("ExceptionEXE3");
+
+            Click(form, "itmMore_Click");
+            Field<ComboBox>(panel, "cmbException").SelectedIndex = 3;
+            Assert.Equal("", Field<TextBox>(panel, "txtException").Text);
+            Click(form, "itmApply_Click");
+
+            Assert.Equal("", pnlTabControl.Key.GetValue("ExceptionEXE3"));
+            Assert.Equal("dddd','d MMMM", pnlTabControl.Key.GetValue("DateFormat"));
+            form.Dispose();
+        }
+
+        [Fact]
         public void AnExceptionSlotClearedWithNoneIsSavedEmpty()
         {
             pnlTabControl.Key.SetValue("ExceptionEXE3", "notes.exe");
