@@ -90,9 +90,9 @@ namespace S2U2Customizer
                     // Trim trailing \r, needed if file has newlines "\r\n"
                     if (delimStrings[c].EndsWith("\r")) delimStrings[c] = delimStrings[c].Substring(0, delimStrings[c].Length - 1);
 
-                    // Lines without '=' are skipped, and only the first two pieces are kept, so
-                    // "a=b=c" yields key "a", value "b". For a duplicate key the first line wins.
-                    string[] delimStrings2 = delimStrings[c].Split('=');
+                    // Lines without '=' are skipped, and the value is all after the first '=', so
+                    // "a=b=c" yields key "a", value "b=c". For a duplicate key the first line wins.
+                    string[] delimStrings2 = delimStrings[c].Split(new char[] { '=' }, 2);
                     if (delimStrings2.Length > 1)
                     {
                         if (!langfile.ContainsKey(delimStrings2[0]))

@@ -19,7 +19,7 @@ namespace S2U2C.Tests
             Dictionary<string, string> lang = new FileIO(s2u2, null, null).ReadFileData();
 
             Assert.Equal(2, lang.Count);
-            Assert.Equal("Slide", lang["s_S2UText"]);
+            Assert.Equal("Slide=Unlock", lang["s_S2UText"]);
             Assert.Equal("Ignore", lang["s_S2EEnd"]);
         }
 
