@@ -75,6 +75,7 @@ namespace S2U2Customizer
             {
                 RegistryKey rk = Registry.LocalMachine.OpenSubKey(@"System\Explorer\Shell Folders");
                 S2U2Path = (string)rk.GetValue("Program Files") + "\\S2U2";
+                rk.Close();
 
                 if (!Directory.Exists(S2U2Path))
                 {
@@ -96,6 +97,7 @@ namespace S2U2Customizer
                 }
 
             }
+            registryKeys.Close();
             
         }
 
@@ -195,6 +197,7 @@ namespace S2U2Customizer
         private void LoadImage(int ImageIndex)
         {
             Bitmap objbitmap = new Bitmap(Path.GetFullPath(ArrImages[ImageIndex]));
+            if (pictureBox1.Image != null) pictureBox1.Image.Dispose();
             pictureBox1.Image = objbitmap;
 
             if ((objbitmap.Height > pictureBox1.Height) || (objbitmap.Width > pictureBox1.Width))

@@ -116,6 +116,7 @@ namespace S2U2Customizer
 
             tmpKeyData = (byte[])key.GetValue("TimeOffset");
             if (tmpKeyData != null) timeOffset = tmpKeyData[0];
+            key.Close();
 
             numDateOffset.Value = dateOffset;
             numTimeOffset.Value = timeOffset;
@@ -538,6 +539,7 @@ namespace S2U2Customizer
             RegistryKey key = Registry.CurrentUser.CreateSubKey(@"Software\Jalmetix\S2U2C");
             setOffset(key, "DateOffset");
             setOffset(key, "TimeOffset");
+            key.Close();
 
             Key.SetValue("AppointmentTimeFormat", cmbAptTimeFormat.Text);
             Key.SetValue("AppointmentDateFormat", cmbAptDateFormat.Text);
