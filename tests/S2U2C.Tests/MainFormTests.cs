@@ -54,24 +54,12 @@ namespace S2U2C.Tests
             Assert.Equal(PictureBoxSizeMode.StretchImage, preview.SizeMode);
             list.SelectedIndex = list.Items.IndexOf("Small");
             Assert.Equal(PictureBoxSizeMode.CenterImage, preview.SizeMode);
-            form.Dispose();
-        }
 
-        [Fact]
-        public void ACategoryWithNoPngsEmptiesTheListAndApplyCopiesNothing()
-        {
-            frmMain form = Start();
-            string app = NewFolder();
-            Directory.CreateDirectory(app + "/gfx/Notice");
+            // A category with no PNGs empties the list, and Apply then copies nothing.
             Directory.CreateDirectory(app + "/gfx/Arrows");
-            new Bitmap(20, 10).Save(app + "/gfx/Notice/Small.png", ImageFormat.Png);
-            SetField(form, "AppPath", app);
-
-            ChooseMenu(form, "itmNotice");
             ChooseMenu(form, "itmArrows");
             Click(form, "itmApply_Click");
-
-            Assert.Empty(Field<ListBox>(form, "lstDetails").Items);
+            Assert.Empty(list.Items);
             Assert.False(File.Exists(s2u2 + "/gfx/Arrows.png"));
             form.Dispose();
         }
