@@ -394,15 +394,17 @@ namespace S2U2Customizer
             else
                 folder = "";
 
-            SelectPictureDialog image = new SelectPictureDialog();
-            image.Filter = "Image Files(*.jpg;*.png;*.gif)|*.jpg;*.png;*.gif";
-            image.InitialDirectory = folder;
-            image.Title = "Select wallpaper";
-            image.CameraAccess = false;
-            if (image.ShowDialog() == DialogResult.OK)
-                return image.FileName;
-            else
-                return string.Empty;
+            using (SelectPictureDialog image = new SelectPictureDialog())
+            {
+                image.Filter = "Image Files(*.jpg;*.png;*.gif)|*.jpg;*.png;*.gif";
+                image.InitialDirectory = folder;
+                image.Title = "Select wallpaper";
+                image.CameraAccess = false;
+                if (image.ShowDialog() == DialogResult.OK)
+                    return image.FileName;
+                else
+                    return string.Empty;
+            }
         }
 
         private void setWallpaper(string type)

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace Microsoft.WindowsMobile.Forms
 {
-    public class SelectPictureDialog
+    public class SelectPictureDialog : System.IDisposable
     {
         private OpenFileDialog dialog = new OpenFileDialog();
 
@@ -17,6 +17,11 @@ namespace Microsoft.WindowsMobile.Forms
         public DialogResult ShowDialog()
         {
             return dialog.ShowDialog();
+        }
+
+        public void Dispose()
+        {
+            dialog.Dispose();
         }
     }
 }
