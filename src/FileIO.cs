@@ -84,19 +84,19 @@ namespace S2U2Customizer
                 string s = sr.ReadToEnd();
 
                 //File is read into one large string, now we need to config it.
-                string[] delimStrings = s.Split('\n');
-                for (int c = 0; c < delimStrings.Length; ++c)
+                string[] lines = s.Split('\n');
+                for (int c = 0; c < lines.Length; ++c)
                 {
                     // Trim trailing \r, needed if file has newlines "\r\n"
-                    if (delimStrings[c].EndsWith("\r")) delimStrings[c] = delimStrings[c].Substring(0, delimStrings[c].Length - 1);
+                    if (lines[c].EndsWith("\r")) lines[c] = lines[c].Substring(0, lines[c].Length - 1);
 
                     // Lines without '=' are skipped, and the value is all after the first '=', so
                     // "a=b=c" yields key "a", value "b=c". For a duplicate key the first line wins.
-                    string[] delimStrings2 = delimStrings[c].Split(new char[] { '=' }, 2);
-                    if (delimStrings2.Length > 1)
+                    string[] keyValue = lines[c].Split(new char[] { '=' }, 2);
+                    if (keyValue.Length > 1)
                     {
-                        if (!langfile.ContainsKey(delimStrings2[0]))
-                            langfile.Add(delimStrings2[0], delimStrings2[1]);
+                        if (!langfile.ContainsKey(keyValue[0]))
+                            langfile.Add(keyValue[0], keyValue[1]);
                     }
                 }
                 fs.Close();

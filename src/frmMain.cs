@@ -16,7 +16,7 @@ namespace S2U2Customizer
 {
     public partial class frmMain : Form
     {
-        pnlStartup obj;
+        pnlStartup objStartup;
         pnlTabControl objTabControl;
         string S2U2Path;
         string AppPath;
@@ -43,11 +43,11 @@ namespace S2U2Customizer
         /// </summary>
         private void Form1_Load(object sender, EventArgs e)
         {
-            obj = new pnlStartup();
-            obj.Parent = this;
-            obj.Dock = DockStyle.Fill;
-            obj.BringToFront();
-            obj.Show();
+            objStartup = new pnlStartup();
+            objStartup.Parent = this;
+            objStartup.Dock = DockStyle.Fill;
+            objStartup.BringToFront();
+            objStartup.Show();
 
             GetCheckS2U2Path();
             stopS2U2();
@@ -149,7 +149,7 @@ namespace S2U2Customizer
             itmApply.Enabled = true;
             
 
-            if (obj != null) obj.Dispose();
+            if (objStartup != null) objStartup.Dispose();
             if (objTabControl != null)
                 if (objTabControl.Visible)
                     objTabControl.Visible = false;
@@ -161,8 +161,8 @@ namespace S2U2Customizer
         {
             
             string DirName = AppPath + SubDir;
-            FileIO obj = new FileIO(S2U2Path, AppPath, SubDir);
-            bool Flag = obj.CheckDirectoryExists(DirName);
+            FileIO objFileIO = new FileIO(S2U2Path, AppPath, SubDir);
+            bool Flag = objFileIO.CheckDirectoryExists(DirName);
             if (Flag)
             {
                 ArrImages = Directory.GetFiles(DirName, "*.png");
@@ -233,9 +233,9 @@ namespace S2U2Customizer
         /// <summary>
         /// false skips restarting S2U2; it is used when no S2U2 folder was chosen.
         /// </summary>
-        private void exit(bool value)
+        private void exit(bool restartS2U2)
         {
-            if (value)
+            if (restartS2U2)
                 startS2U2();
             Application.Exit();
         }
@@ -251,7 +251,7 @@ namespace S2U2Customizer
         /// </summary>
         private void itmMore_Click(object sender, EventArgs e)
         {
-            if (obj != null) obj.Dispose();
+            if (objStartup != null) objStartup.Dispose();
             objTabControl.LoadTabControl();
             objTabControl.BringToFront();
             objTabControl.Show();
@@ -271,7 +271,7 @@ namespace S2U2Customizer
                 Cursor cr = Cursor.Current;
                 Cursor.Current = Cursors.WaitCursor;
 
-                FileIO obj = new FileIO(S2U2Path, AppPath, SubDir);
+                FileIO objFileIO = new FileIO(S2U2Path, AppPath, SubDir);
 
                 switch (SubDir)
                 {
@@ -280,7 +280,7 @@ namespace S2U2Customizer
                         // The list shows PNG names without extension, so each preview PNG needs a
                         // same-named folder beside it holding the set, e.g. Foo.png with folder
                         // Foo.
-                        obj.RecurseCopyFiles("\\Clock\\", lstDetails.SelectedItem.ToString());
+                        objFileIO.RecurseCopyFiles("\\Clock\\", lstDetails.SelectedItem.ToString());
                         changeClockInUseTo("Digital", "clock\\");
                         break;
 
@@ -290,7 +290,7 @@ namespace S2U2Customizer
                         break;
 
                     case "\\gfx\\Hands":
-                        obj.RecurseCopyFiles("\\ClockA\\", lstDetails.SelectedItem.ToString());
+                        objFileIO.RecurseCopyFiles("\\ClockA\\", lstDetails.SelectedItem.ToString());
                         changeClockInUseTo("Analog", "clockA\\");
                         break;
 
@@ -326,7 +326,7 @@ namespace S2U2Customizer
 
                     case "\\gfx\\Battery":
                         // Battery sets are copied straight into the gfx root.
-                        obj.RecurseCopyFiles("\\", lstDetails.SelectedItem.ToString());
+                        objFileIO.RecurseCopyFiles("\\", lstDetails.SelectedItem.ToString());
                         break;
                     
                 }
@@ -409,9 +409,9 @@ namespace S2U2Customizer
 
         private void setWallpaper(string type)
         {
-            string clockvar;
+            string wallpaperKey;
             // Only "Potrait" maps to Wallpaper; any other type writes WallpaperL.
-            clockvar = type == "Potrait" ? "Wallpaper" : "WallpaperL";
+            wallpaperKey = type == "Potrait" ? "Wallpaper" : "WallpaperL";
             string fn = showPictureDialog();
             if (fn != string.Empty)
             {
@@ -424,7 +424,7 @@ namespace S2U2Customizer
                     Key.SetValue("LastFolder", lastFolder);
                     // Only the picture's path is stored, so the file must stay where it was
                     // chosen.
-                    pnlTabControl.Key.SetValue(clockvar, fn);
+                    pnlTabControl.Key.SetValue(wallpaperKey, fn);
                 }
             }
         }

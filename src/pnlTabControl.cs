@@ -281,8 +281,8 @@ namespace S2U2Customizer
 
         private void readlangfile()
         {
-            FileIO langfil = new FileIO(S2U2Path, AppPath, SubDir);
-            langfile = langfil.ReadFileData();
+            FileIO objFileIO = new FileIO(S2U2Path, AppPath, SubDir);
+            langfile = objFileIO.ReadFileData();
             if (langfile == null) return;
             txtSlideUnlock.Text = checkLangfile("s_S2UText");
             txtSlideAnswer.Text = checkLangfile("s_S2AText");
@@ -390,8 +390,8 @@ namespace S2U2Customizer
             Editlangfile("s_S2EAnswer", txtAnswer.Text);
             Editlangfile("s_S2EEnd", txtIgnore.Text);
 
-            FileIO langfil = new FileIO(S2U2Path, AppPath, SubDir);
-            langfil.writefiledata(langfile);
+            FileIO objFileIO = new FileIO(S2U2Path, AppPath, SubDir);
+            objFileIO.writefiledata(langfile);
         }
         private void bttnExport_Click(object sender, EventArgs e)
         {
@@ -455,11 +455,11 @@ namespace S2U2Customizer
         private void bttnImport_Click(object sender, EventArgs e)
         {
             // If the Themes folder is absent, the list is shown empty.
-            string[] tmpstarray = Directory.Exists(AppPath + "\\Themes") ? Directory.GetFiles(AppPath + "\\Themes", "*.zip") : new string[0];
+            string[] themeFiles = Directory.Exists(AppPath + "\\Themes") ? Directory.GetFiles(AppPath + "\\Themes", "*.zip") : new string[0];
             lstThemeName.Items.Clear();
-            foreach (string tmpst in tmpstarray)
+            foreach (string themeFile in themeFiles)
             {
-                System.IO.FileInfo fInfo = new FileInfo(tmpst);
+                FileInfo fInfo = new FileInfo(themeFile);
                 // Cuts the 4-character ".zip" extension, so "Blue.zip" is listed as "Blue".
                 lstThemeName.Items.Add(fInfo.Name.Substring(0, fInfo.Name.Length - 4));
             }
@@ -620,10 +620,10 @@ namespace S2U2Customizer
             Int32 myValue = 0;
             ComboBox myCmb = null;
             CheckBox myChk = null;
-            String sign = "";
+            String formatKey = "";
             if (mykeyName == "DateOffset")
             {
-                sign = "DateFormat";
+                formatKey = "DateFormat";
                 myCmb = cmbDateOffset;
                 myChk = chkHideDate;
                 tmpString = cmbDateFormat.Text;
@@ -631,7 +631,7 @@ namespace S2U2Customizer
             }
             else if (mykeyName == "TimeOffset")
             {
-                sign = "TimeFormat";
+                formatKey = "TimeFormat";
                 myCmb = cmbTimeOffset;
                 myChk = chkHideTime;
                 tmpString = cmbTimeFormat.Text;
@@ -648,9 +648,9 @@ namespace S2U2Customizer
 
             if (myChk.Checked || tmpString == "") return;
             if (myCmb.SelectedIndex == 1)
-                Key.SetValue(sign, offsetSpace + tmpString);
+                Key.SetValue(formatKey, offsetSpace + tmpString);
             else
-                Key.SetValue(sign, tmpString + offsetSpace);
+                Key.SetValue(formatKey, tmpString + offsetSpace);
         }
 
         /// <summary>
