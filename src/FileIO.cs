@@ -34,9 +34,7 @@ namespace S2U2Customizer
 
         public bool CheckDirectoryExists(string DirectoryName)
         {
-            bool Flag = Directory.Exists(DirectoryName);
-
-            return Flag;
+            return Directory.Exists(DirectoryName);
         }
 
         /// <summary>
@@ -48,18 +46,14 @@ namespace S2U2Customizer
         {
             string S2U2GFXPath = S2U2Path + "\\gfx";
             string DirName = AppPath + SubDir + "\\" + filename;
-            bool Flag = CheckDirectoryExists(DirName);
-
-            if (Flag)
+            if (CheckDirectoryExists(DirName))
             {
                 string[] FilesName = Directory.GetFiles(DirName, "*.png");
 
                 foreach (string FileName in FilesName)
                 {
 
-                    FileInfo mFileInfo = new FileInfo(FileName);
-                    string fileOnly = mFileInfo.Name;
-                    File.Copy(FileName, S2U2GFXPath + destination + fileOnly, true);
+                    File.Copy(FileName, S2U2GFXPath + destination + new FileInfo(FileName).Name, true);
                 }
             }
             else

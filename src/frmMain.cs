@@ -29,7 +29,6 @@ namespace S2U2Customizer
         /// Full paths of the category's PNGs; list box indices match this array one-to-one.
         /// </summary>
         string[] ArrImages;
-        int ImageIndex;
 
         
         public frmMain()
@@ -110,8 +109,7 @@ namespace S2U2Customizer
 
         private void stopS2U2()
         {
-            ProcessEntry[] processEntry = ProcessEntry.GetProcesses();
-            foreach (ProcessEntry p in processEntry)
+            foreach (ProcessEntry p in ProcessEntry.GetProcesses())
             {
                 // Matches the process name ignoring case; acts once per matching process.
                 if (p.ExeFile.ToLower() == "iLock2.exe".ToLower())
@@ -162,8 +160,7 @@ namespace S2U2Customizer
             
             string DirName = AppPath + SubDir;
             FileIO objFileIO = new FileIO(S2U2Path, AppPath, SubDir);
-            bool Flag = objFileIO.CheckDirectoryExists(DirName);
-            if (Flag)
+            if (objFileIO.CheckDirectoryExists(DirName))
             {
                 ArrImages = Directory.GetFiles(DirName, "*.png");
                 lstDetails.Items.Clear();
@@ -171,14 +168,12 @@ namespace S2U2Customizer
                 {
                          foreach (string strFile in ArrImages)
                          {
-                            string strToList = Path.GetFileNameWithoutExtension(strFile);
-                            lstDetails.Items.Add(strToList);
+                            lstDetails.Items.Add(Path.GetFileNameWithoutExtension(strFile));
                          }
                          // LoadImage is also called directly because SelectedIndexChanged does not
                          // fire when the index was already 0.
                          lstDetails.SelectedIndex = 0;
-                         ImageIndex = 0;
-                         LoadImage(ImageIndex);
+                         LoadImage(0);
                 }
 
                  
@@ -220,8 +215,7 @@ namespace S2U2Customizer
         {
 
 
-            string S2U2PictPath = S2U2Path + "\\gfx\\";
-            File.Copy(ArrImages[lstDetails.SelectedIndex], S2U2PictPath + filename, true);
+            File.Copy(ArrImages[lstDetails.SelectedIndex], S2U2Path + "\\gfx\\" + filename, true);
 
         }
 

@@ -53,10 +53,8 @@ namespace S2U2Customizer
 
             // An empty DateFormat or TimeFormat string means the field is hidden, so the Hide box
             // is checked.
-            string tmpString = GetRegistryStringValue("DateFormat");
-            ToggleChkState(chkHideDate, tmpString);
-            tmpString = GetRegistryStringValue("TimeFormat");
-            ToggleChkState(chkHideTime, tmpString);
+            ToggleChkState(chkHideDate, GetRegistryStringValue("DateFormat"));
+            ToggleChkState(chkHideTime, GetRegistryStringValue("TimeFormat"));
             GetRegistryByteData(chkAutoStart, "AutoStart");
             GetRegistryByteData(chkBlankStart, "BlankStart");
             GetRegistryByteData(chkStylusInLock, "StylusInLock");       // Auto Lock when stylus inserted
@@ -81,8 +79,8 @@ namespace S2U2Customizer
             GetRegistryByteData(chkBlankScreen, "BlankScreen");
             GetRegistryByteData(chkBlankOnTalk, "BlankOnTalk");
             cmbActionOnAC.SelectedIndex = GetRegistryNumericData("ActionOnAC");
-            numACOffLCD.Value = (decimal)GetRegistryNumericData("ACOffLCD");
-            numOffLCD.Value = (decimal)GetRegistryNumericData("OffLCD");
+            numACOffLCD.Value = GetRegistryNumericData("ACOffLCD");
+            numOffLCD.Value = GetRegistryNumericData("OffLCD");
 
             // The saved format carries padding spaces from setOffset. An exact match therefore
             // fails whenever an offset was saved, and the trimmed raw text is shown instead.
@@ -147,8 +145,8 @@ namespace S2U2Customizer
 
             txtWallpaper.Text = GetRegistryStringValue("Wallpaper"); 
             txtWallpaperL.Text = GetRegistryStringValue("WallpaperL");
-            numChangeWall.Value = (decimal)GetRegistryNumericData("WallpaperChangeTime");
-            numGIFSpeed.Value = (decimal)GetRegistryNumericData("GIFSpeed");
+            numChangeWall.Value = GetRegistryNumericData("WallpaperChangeTime");
+            numGIFSpeed.Value = GetRegistryNumericData("GIFSpeed");
             GetRegistryByteData(chkGIFEndless, "GIFEndless");
             GetRegistryByteData(chkWallpaperRandom, "WallpaperRandom");
             cmbShowBattery.SelectedIndex = GetRegistryNumericData("ShowBattery");
@@ -202,8 +200,7 @@ namespace S2U2Customizer
             tmpByteData = (byte[])Key.GetValue(registryKey);
             if (tmpByteData != null)
             {
-                int value = tmpByteData[0];
-                return value;
+                return tmpByteData[0];
             }
             else
                 return 0;
@@ -229,9 +226,7 @@ namespace S2U2Customizer
 
         private string GetRegistryStringValue(string registryKey)
         {
-            string tmpValue;
-            tmpValue = (string)Key.GetValue(registryKey);
-            return tmpValue;
+            return (string)Key.GetValue(registryKey);
         }
 
         /// <summary>
@@ -298,7 +293,7 @@ namespace S2U2Customizer
         {
             if (langfile.ContainsKey(htKey))
             {
-                return langfile[htKey].ToString();
+                return langfile[htKey];
             }
             else
             {
@@ -417,9 +412,7 @@ namespace S2U2Customizer
                 case "Export":
                     if (txtThemeName.Text != "")
                     {
-                        FileIO ThemeDir = new FileIO();
-                        bool ThemeDirExist = ThemeDir.CheckDirectoryExists(AppPath + "\\Themes");
-                        if (!ThemeDirExist) Directory.CreateDirectory(AppPath + "\\Themes");
+                        if (!new FileIO().CheckDirectoryExists(AppPath + "\\Themes")) Directory.CreateDirectory(AppPath + "\\Themes");
 
                         ClassZip Compress = new ClassZip(S2U2Path);
                         // Zips the whole gfx folder into Themes\<name>.zip. A theme with the same
@@ -475,7 +468,7 @@ namespace S2U2Customizer
 
         private void cmbException_SelectedIndexChanged(object sender, EventArgs e)
         {
-            txtException.Text = arrExceptionVal[cmbException.SelectedIndex].ToString();
+            txtException.Text = arrExceptionVal[cmbException.SelectedIndex];
         }
 
         private void bttnExceptionNone_Click(object sender, EventArgs e)
