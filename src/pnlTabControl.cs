@@ -246,7 +246,7 @@ namespace S2U2Customizer
         private void GetExceptions()
         {
             cmbException.Items.Clear();
-            for (int i = 0; i < 10; i++)
+            for (int i = 0; i < arrException.Length; i++)
             {
                 arrException[i] = ("ExceptionEXE" + i);
                 string value = GetRegistryStringValue(arrException[i]);
@@ -261,7 +261,7 @@ namespace S2U2Customizer
         /// </summary>
         private void SetExceptions()
         {
-            for (int i = 0; i < 10; i++)
+            for (int i = 0; i < arrException.Length; i++)
             {
 
                 Key.SetValue(arrException[i],arrExceptionVal[i]);
